@@ -66,4 +66,18 @@ public class CommandTests
     Assert.Contains(id.ToString(), line);
     Assert.DoesNotContain("Ran code", line);
   }
+
+  [Fact]
+  public void TheStartFailsWhenACommandDidNotSucceed()
+  {
+    MethodInfo start = Assembly.Load("Example").EntryPoint;
+    try
+    {
+      CommandLine(() => start.Invoke(null, [new[] { "TigerNest3D" }]));
+      Assert.Equal(0, Environment.ExitCode);
+      CommandLine(() => start.Invoke(null, [new[] { "TigerNope", "TNest3D" }]));
+      Assert.Equal(1, Environment.ExitCode);
+    }
+    finally { Environment.ExitCode = 0; }
+  }
 }
