@@ -12,12 +12,6 @@ using Rhino.DocObjects.Tables;
 using Rhino.UI;
 #region Usings
 
-using System;
-
-using Rhino;
-using Rhino.Geometry;
-using Rhino.Collections;
-using Rhino.DocObjects;
 using Rhino.Runtime;
 
 #endregion
