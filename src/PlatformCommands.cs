@@ -2,8 +2,6 @@ using System;
 using Rhino;
 using Rhino.Commands;
 
-using RhinoCodePlatform.Rhino3D.Projects.Plugin;
-
 namespace RhinoCodePlatform.Rhino3D.Projects.Plugin
 {
   /// <summary>
